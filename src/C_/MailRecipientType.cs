@@ -1,0 +1,9 @@
+namespace elralix
+{
+    public enum MailRecipientType
+    {
+        mrtBCC = 3,
+        mrtCC = 2,
+        mrtTo = 1
+    }
+}

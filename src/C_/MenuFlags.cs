@@ -1,0 +1,8 @@
+namespace elralix
+{
+    public enum MenuFlags
+    {
+        mfDontShowDialog = 1,
+        mfWait = 2
+    }
+}
