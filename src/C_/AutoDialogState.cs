@@ -1,0 +1,8 @@
+namespace elralix
+{
+    public enum AutoDialogState
+    {
+        adsAsk = 0,
+        adsNeverAsk = 1
+    }
+}

@@ -1,0 +1,14 @@
+namespace elralix
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("69677511-41D3-4307-BB39-FF2E73829995")]
+    public interface IEDOTransaction
+    {
+        [DispId(1)]
+        void Commit();
+        [DispId(2)]
+        void Abort();
+    }
+}

@@ -1,0 +1,11 @@
+namespace elralix
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("420DCBDD-DE56-403E-9186-DBBD100CEC0F")]
+    public interface IScriptExecuter
+    {
+        void Execute([MarshalAs(UnmanagedType.BStr)] string sScriptName);
+    }
+}

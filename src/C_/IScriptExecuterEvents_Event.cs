@@ -1,0 +1,10 @@
+namespace elralix
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public interface IScriptExecuterEvents_Event
+    {
+    }
+}

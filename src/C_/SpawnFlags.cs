@@ -1,0 +1,6 @@
+namespace elralix
+{
+    public enum SpawnFlags
+    {
+    }
+}
