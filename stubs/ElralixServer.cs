@@ -4,6 +4,7 @@ namespace elralix.Stubs
 {
     using System;
     using System.Collections.Generic;
+    using System.Reflection;
     using System.Runtime.InteropServices;
 
     public static class ElralixServer
@@ -21,6 +22,12 @@ namespace elralix.Stubs
             { typeof(LicenseClass).GUID, () => new LicenseStub() },
             { typeof(EnvironmentClass).GUID, () => new EnvironmentStub() },
             { typeof(LicenseDlgClass).GUID, () => new LicenseDlgStub() },
+            { typeof(DetachedApplicationClass).GUID, () => new ApplicationStub() },
+            { typeof(LoginDlgClass).GUID, () => new LoginDlgStub() },
+            { typeof(SQLCompanyClass).GUID, () => new SQLDbStub() },
+            { typeof(SQLMasterClass).GUID, () => new SQLDbStub() },
+            { typeof(ScriptExecuterClass).GUID, () => new ScriptExecuterStub() },
+            { typeof(EDOTransactionClass).GUID, () => new TransactionStub() },
         };
 
         [DllImport("ole32.dll")]
@@ -42,6 +49,31 @@ namespace elralix.Stubs
             try
             {
                 return Marshal.QueryInterface(unknown, ref iid, out instance);
+            }
+            finally
+            {
+                Marshal.Release(unknown);
+            }
+        }
+
+        // Whether an optional VARIANT argument was given.
+        internal static bool Given(object value)
+        {
+            return value != null && !(value is Missing);
+        }
+
+        internal static string Text(object value)
+        {
+            return Given(value) ? Convert.ToString(value) : null;
+        }
+
+        // The object behind a caller's COM object: the stand-in itself.
+        internal static object Unwrap(object value)
+        {
+            IntPtr unknown = Marshal.GetIUnknownForObject(value);
+            try
+            {
+                return Marshal.GetObjectForIUnknown(unknown);
             }
             finally
             {
