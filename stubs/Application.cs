@@ -16,6 +16,7 @@ namespace elralix.Stubs
         public DatabaseStatus Status = DatabaseStatus.UpToDate;
         public bool MenusCurrent = true;
         public string Script;
+        public readonly Dictionary<RootMenuType, MenuItemStub> Menus = new Dictionary<RootMenuType, MenuItemStub>();
 
         public static Database Named(string name)
         {
@@ -35,6 +36,7 @@ namespace elralix.Stubs
             Status = DatabaseStatus.DatabaseToOld;
             MenusCurrent = false;
             Script = null;
+            Menus.Clear();
         }
 
         public void Import(string script)

@@ -28,6 +28,10 @@ namespace elralix.Stubs
             { typeof(SQLMasterClass).GUID, () => new SQLDbStub() },
             { typeof(ScriptExecuterClass).GUID, () => new ScriptExecuterStub() },
             { typeof(EDOTransactionClass).GUID, () => new TransactionStub() },
+            { typeof(MenuItemClass).GUID, () => new MenuItemStub() },
+            { typeof(MenuFunctionClass).GUID, () => new MenuFunctionStub() },
+            { typeof(MenuUpdaterClass).GUID, () => new MenuUpdaterStub() },
+            { typeof(ExactDialogClass).GUID, () => new ExactDialogStub() },
         };
 
         [DllImport("ole32.dll")]
