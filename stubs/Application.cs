@@ -62,8 +62,9 @@ namespace elralix.Stubs
 
         public void MoveTo(object server, object database, object date, object user)
         {
-            Database = Database.Named(ElralixServer.Text(database));
-            DatabaseName = ElralixServer.Text(database);
+            string name = ElralixServer.Text(database);
+            Database = Database.Named(name);
+            DatabaseName = name;
             Server = ElralixServer.Text(server);
             User = ElralixServer.Text(user);
             ProcessDate = ElralixServer.Given(date) ? Convert.ToDateTime(date) : DateTime.Today;

@@ -90,14 +90,10 @@ namespace elralix.Stubs
             return new COMException(null, hresult);
         }
 
-        internal static COMException Error(LicenseError code)
+        // A failure with a code of the project's LicenseError or MenuError.
+        internal static COMException Error(Enum code)
         {
-            return new COMException(code.ToString(), unchecked((int)0x80040000) | (int)code);
-        }
-
-        internal static COMException Error(MenuError code)
-        {
-            return new COMException(code.ToString(), unchecked((int)0x80040000) | (int)code);
+            return new COMException(code.ToString(), unchecked((int)0x80040000) | Convert.ToInt32(code));
         }
     }
 }
