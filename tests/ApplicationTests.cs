@@ -99,6 +99,7 @@ namespace elralix.Tests
         public void DatabaseObjectsFailBeforeConnected()
         {
             Assert.Equal(ElralixServer.E_UNEXPECTED, Assert.Throws<COMException>(() => new SQLCompanyClass().Create()).ErrorCode);
+            Assert.Equal(ElralixServer.E_UNEXPECTED, Assert.Throws<COMException>(() => new SQLMasterClass().Update()).ErrorCode);
             Assert.Equal(ElralixServer.E_UNEXPECTED, Assert.Throws<COMException>(() => new ScriptExecuterClass().Execute("x.sql")).ErrorCode);
         }
 
