@@ -13,7 +13,7 @@ namespace elralix {
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("B10A9585-7ED6-11D2-9F33-00C04FA40D49")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class DetachedApplicationClass : IApplication, DetachedApplication, ISpawner, IConnector {
         
         [System.Runtime.InteropServices.DispIdAttribute(11)]
@@ -46,12 +46,12 @@ namespace elralix {
         public virtual extern void DeleteHotKeys([System.Runtime.InteropServices.In()] int hWnd);
         
         [System.Runtime.InteropServices.DispIdAttribute(22)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(0x40)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ShowSlic();
         
         [System.Runtime.InteropServices.DispIdAttribute(25)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(0x40)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Abort();
         
@@ -132,11 +132,11 @@ namespace elralix {
                         [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vParams, 
                         [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ParamData);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(0x40)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ActivateNext();
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(0x40)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ActivatePrevious();
         
@@ -286,7 +286,7 @@ namespace elralix {
 
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("4427415E-891E-11D2-BD6E-00C04F904281")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class EDOTransactionClass : IEDOTransaction, EDOTransaction {
         
@@ -366,7 +366,7 @@ namespace elralix {
 
         DBO_FORCEREBUILD = 33554432,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(0x40)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         DBO_PRIVATEHANDLE = 67108864,
     }
 
@@ -497,12 +497,12 @@ namespace elralix {
     }
 
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("31990900-00D9-11D4-B2FB-00C04F264E3B")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class EnvironmentClass : IEnvironment, Environment {
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(0x40)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(9)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ReadLicense(
@@ -691,7 +691,7 @@ namespace elralix {
         efontSmall = 1024,
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("AC8F0C6A-4251-4149-BEB5-6093A3930394")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
